@@ -15,6 +15,8 @@ public class Bucket : MonoBehaviour{
 		Target = GameObject.Find("PlayerLadder").transform;
 	}
 	void FixedUpdate(){
+		lastY = newY;
+		newY = thisT.position.y;
 		// In stages 2 and 6 the joint is made non-kinematic once and left to physics, skipping the
 		// follow.
 		if(Config.Step == 2 || Config.Step == 6){
@@ -23,8 +25,6 @@ public class Bucket : MonoBehaviour{
 			}
 			return;
 		}
-		lastY = newY;
-		newY = thisT.position.y;
 		firstJoin.position = Target.position + Vector3.up*0.2f;
 		firstJoin.rotation = Target.rotation;
 	}
@@ -34,8 +34,7 @@ public class Bucket : MonoBehaviour{
 		}
 	}
 	void OnTriggerExit(Collider check){
-		// Clears only when leaving the water while rising; newY and lastY stop updating during
-		// stages 2 and 6, so the last followed movement decides.
+		// Clears only when leaving the water while rising.
 		if(check.gameObject.layer == 4 && newY > lastY){
 			isWatter = false;
 		}
